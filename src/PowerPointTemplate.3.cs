@@ -1,0 +1,32 @@
+#pragma warning disable 1591
+
+namespace DecisionViewpoints.Logic.Reporting
+{
+    using System.Diagnostics.CodeAnalysis;
+    using DocumentFormat.OpenXml;
+    using DocumentFormat.OpenXml.Packaging;
+
+    using A = global::DocumentFormat.OpenXml.Drawing;
+    using Thm15 = global::DocumentFormat.OpenXml.Office2013.Theme;
+
+    public partial class PowerPointTemplate
+    {
+        // Writes the image data into the specified image part.
+        private void GenerateImagePart1Content(ImagePart imagePart1)
+        {
+            System.IO.Stream data = this.GetBinaryDataStream(imagePart1Data);
+            // FeedData truncates the part first, so the image holds exactly the bytes read from
+            // this stream.
+            imagePart1.FeedData(data);
+            // The part keeps its own copy, so the source stream can be closed afterwards.
+            data.Close();
+        }
+
+        #region Binary Data
+
+        private string imagePart1Data;
+
+        #endregion
+    }
+}
+#pragma warning restore 1591
