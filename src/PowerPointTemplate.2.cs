@@ -10,7 +10,7 @@ namespace DecisionViewpoints.Logic.Reporting
     /// Produces the theme part for generated slide decks: colour palette, heading and body fonts,
     /// fill, line, effect and background styles, and default shape and line formatting.
     /// </summary>
-    public class PowerPointTemplate
+    public partial class PowerPointTemplate
     {
         /// <summary>
         /// Builds the whole theme tree and sets it as the root of themePart1, replacing any theme

@@ -22,6 +22,12 @@ namespace DecisionViewpoints.Logic.Reporting
             data.Close();
         }
 
+        // Decodes the base64 text of a binary part into a stream of its bytes.
+        private System.IO.Stream GetBinaryDataStream(string base64String)
+        {
+            return new System.IO.MemoryStream(System.Convert.FromBase64String(base64String));
+        }
+
         #region Binary Data
 
         private string imagePart1Data;

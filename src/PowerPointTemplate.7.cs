@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using DecisionViewpoints.Util;
 using System.IO.Packaging;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
