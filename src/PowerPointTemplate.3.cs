@@ -30,7 +30,8 @@ namespace DecisionViewpoints.Logic.Reporting
 
         #region Binary Data
 
-        private string imagePart1Data;
+        // A blank placeholder picture: a 1 x 1 white PNG.
+        private string imagePart1Data = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAAAAAA6fptVAAAACklEQVR42mP4DwABAQEAHLCMmQAAAABJRU5ErkJggg==";
 
         #endregion
     }

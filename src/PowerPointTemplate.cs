@@ -10,6 +10,114 @@ namespace DecisionViewpoints.Logic.Reporting
 {
     public partial class PowerPointTemplate
     {
+        // Creates a PresentationDocument.
+        public void CreatePackage(string filePath)
+        {
+            using (PresentationDocument package = PresentationDocument.Create(filePath, PresentationDocumentType.Presentation))
+            {
+                CreateParts(package);
+            }
+        }
+
+        // Adds child parts and generates content of the specified part.
+        private void CreateParts(PresentationDocument document)
+        {
+            // The presentation names the slide master "rId1" and the slides "rId2" to "rId5".
+            PresentationPart presentationPart1 = document.AddPresentationPart();
+            GeneratePresentationPart1Content(presentationPart1);
+
+            SlideMasterPart slideMasterPart1 = presentationPart1.AddNewPart<SlideMasterPart>("rId1");
+            GenerateSlideMasterPart1Content(slideMasterPart1);
+
+            ThemePart themePart1 = slideMasterPart1.AddNewPart<ThemePart>("rId7");
+            GenerateThemePart1Content(themePart1);
+            presentationPart1.AddPart(themePart1, "rId6");
+
+            // The theme's background picture is embedded as "rId1".
+            ImagePart imagePart1 = themePart1.AddNewPart<ImagePart>("image/png", "rId1");
+            GenerateImagePart1Content(imagePart1);
+
+            // The master's layout id list names the layouts "rId1" to "rId6".
+            SlideLayoutPart slideLayoutPart3 = slideMasterPart1.AddNewPart<SlideLayoutPart>("rId1");
+            GenerateSlideLayoutPart3Content(slideLayoutPart3);
+            slideLayoutPart3.AddPart(slideMasterPart1, "rId1");
+
+            SlideLayoutPart slideLayoutPart7 = slideMasterPart1.AddNewPart<SlideLayoutPart>("rId2");
+            GenerateSlideLayoutPart7Content(slideLayoutPart7);
+            slideLayoutPart7.AddPart(slideMasterPart1, "rId1");
+
+            SlideLayoutPart slideLayoutPart8 = slideMasterPart1.AddNewPart<SlideLayoutPart>("rId3");
+            GenerateSlideLayoutPart8Content(slideLayoutPart8);
+            slideLayoutPart8.AddPart(slideMasterPart1, "rId1");
+
+            SlideLayoutPart slideLayoutPart9 = slideMasterPart1.AddNewPart<SlideLayoutPart>("rId4");
+            GenerateSlideLayoutPart9Content(slideLayoutPart9);
+            slideLayoutPart9.AddPart(slideMasterPart1, "rId1");
+
+            SlideLayoutPart slideLayoutPart10 = slideMasterPart1.AddNewPart<SlideLayoutPart>("rId5");
+            GenerateSlideLayoutPart10Content(slideLayoutPart10);
+            slideLayoutPart10.AddPart(slideMasterPart1, "rId1");
+
+            SlideLayoutPart slideLayoutPart13 = slideMasterPart1.AddNewPart<SlideLayoutPart>("rId6");
+            GenerateSlideLayoutPart13Content(slideLayoutPart13);
+            slideLayoutPart13.AddPart(slideMasterPart1, "rId1");
+
+            SlidePart slidePart1 = presentationPart1.AddNewPart<SlidePart>("rId2");
+            GenerateSlidePartContent(slidePart1);
+            slidePart1.AddPart(slideLayoutPart7, "rId1");
+
+            SlidePart slidePart2 = presentationPart1.AddNewPart<SlidePart>("rId3");
+            GenerateSlidePartContent(slidePart2);
+            slidePart2.AddPart(slideLayoutPart8, "rId1");
+
+            SlidePart slidePart3 = presentationPart1.AddNewPart<SlidePart>("rId4");
+            GenerateSlidePartContent(slidePart3);
+            slidePart3.AddPart(slideLayoutPart9, "rId1");
+
+            SlidePart slidePart4 = presentationPart1.AddNewPart<SlidePart>("rId5");
+            GenerateSlidePartContent(slidePart4);
+            slidePart4.AddPart(slideLayoutPart10, "rId1");
+        }
+
+        // Generates content of a slide part: a plain slide that takes everything from its layout.
+        private void GenerateSlidePartContent(SlidePart slidePart)
+        {
+            P.Slide slide1 = new P.Slide();
+            slide1.AddNamespaceDeclaration("a", "http://schemas.openxmlformats.org/drawingml/2006/main");
+            slide1.AddNamespaceDeclaration("r", "http://schemas.openxmlformats.org/officeDocument/2006/relationships");
+            slide1.AddNamespaceDeclaration("p", "http://schemas.openxmlformats.org/presentationml/2006/main");
+
+            P.CommonSlideData commonSlideData1 = new P.CommonSlideData();
+
+            P.ShapeTree shapeTree1 = new P.ShapeTree();
+
+            P.NonVisualGroupShapeProperties nonVisualGroupShapeProperties1 = new P.NonVisualGroupShapeProperties();
+            P.NonVisualDrawingProperties nonVisualDrawingProperties1 = new P.NonVisualDrawingProperties() { Id = (UInt32Value)1U, Name = "" };
+            P.NonVisualGroupShapeDrawingProperties nonVisualGroupShapeDrawingProperties1 = new P.NonVisualGroupShapeDrawingProperties();
+            P.ApplicationNonVisualDrawingProperties applicationNonVisualDrawingProperties1 = new P.ApplicationNonVisualDrawingProperties();
+
+            nonVisualGroupShapeProperties1.Append(nonVisualDrawingProperties1);
+            nonVisualGroupShapeProperties1.Append(nonVisualGroupShapeDrawingProperties1);
+            nonVisualGroupShapeProperties1.Append(applicationNonVisualDrawingProperties1);
+
+            P.GroupShapeProperties groupShapeProperties1 = new P.GroupShapeProperties();
+
+            shapeTree1.Append(nonVisualGroupShapeProperties1);
+            shapeTree1.Append(groupShapeProperties1);
+
+            commonSlideData1.Append(shapeTree1);
+
+            P.ColorMapOverride colorMapOverride1 = new P.ColorMapOverride();
+            D.MasterColorMapping masterColorMapping1 = new D.MasterColorMapping();
+
+            colorMapOverride1.Append(masterColorMapping1);
+
+            slide1.Append(commonSlideData1);
+            slide1.Append(colorMapOverride1);
+
+            slidePart.Slide = slide1;
+        }
+
         /// <summary>
         /// Fills slideLayoutPart3 with the "Vertical Title and Text" layout and assigns it as the
         /// part's root, replacing any layout already there. The part must not be null, or the final
