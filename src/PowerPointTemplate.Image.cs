@@ -2,12 +2,8 @@
 
 namespace DecisionViewpoints.Logic.Reporting
 {
-    using System.Diagnostics.CodeAnalysis;
     using DocumentFormat.OpenXml;
     using DocumentFormat.OpenXml.Packaging;
-
-    using A = global::DocumentFormat.OpenXml.Drawing;
-    using Thm15 = global::DocumentFormat.OpenXml.Office2013.Theme;
 
     public partial class PowerPointTemplate
     {

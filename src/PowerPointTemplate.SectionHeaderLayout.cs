@@ -1,5 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Presentation;

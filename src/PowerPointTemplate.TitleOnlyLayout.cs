@@ -4,7 +4,6 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Drawing;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Presentation;
-using SysDrawing = System.Drawing;
 using SlideLayout = DocumentFormat.OpenXml.Presentation.SlideLayout;
 using CommonSlideData = DocumentFormat.OpenXml.Presentation.CommonSlideData;
 using ShapeTree = DocumentFormat.OpenXml.Presentation.ShapeTree;

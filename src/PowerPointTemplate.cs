@@ -1,5 +1,4 @@
 using System;
-using System.IO.Packaging;
 
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
