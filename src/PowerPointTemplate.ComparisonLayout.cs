@@ -7,7 +7,7 @@ using DocumentFormat.OpenXml.Drawing;
 namespace DecisionViewpoints.Logic.Reporting {
 public partial class PowerPointTemplate
 {
-		// Methods
+		// Generates content of slideLayoutPart9.
 		private void GenerateSlideLayoutPart9Content(DocumentFormat.OpenXml.Packaging.SlideLayoutPart slideLayoutPart9)
 		{
 			// Builds the "Comparison" layout: a title across the top, two headed text columns, and
